@@ -104,37 +104,37 @@ namespace VITAMINDECODERLib
 		/// <summary>
 		/// Connection cookie for this sink; stays 0 until the sink is registered with the control.
 		/// </summary>
-		private int m_dwCookie;
+		public int m_dwCookie;
 
-		private OnDIDOAlertEventHandler m_OnDIDOAlertDelegate;
+		public _IVitaminCtrlEvents_OnDIDOAlertEventHandler m_OnDIDOAlertDelegate;
 
-		private OnHttpRequestFailedEventHandler m_OnHttpRequestFailedDelegate;
+		public _IVitaminCtrlEvents_OnHttpRequestFailedEventHandler m_OnHttpRequestFailedDelegate;
 
-		private OnReachMaxReconnectionEventHandler m_OnReachMaxReconnectionDelegate;
+		public _IVitaminCtrlEvents_OnReachMaxReconnectionEventHandler m_OnReachMaxReconnectionDelegate;
 
-		private OnVideoSignalChangeEventHandler m_OnVideoSignalChangeDelegate;
+		public _IVitaminCtrlEvents_OnVideoSignalChangeEventHandler m_OnVideoSignalChangeDelegate;
 
-		private OnServerModelTypeEventHandler m_OnServerModelTypeDelegate;
+		public _IVitaminCtrlEvents_OnServerModelTypeEventHandler m_OnServerModelTypeDelegate;
 
-		private OnAVIStatusEventHandler m_OnAVIStatusDelegate;
+		public _IVitaminCtrlEvents_OnAVIStatusEventHandler m_OnAVIStatusDelegate;
 
-		private OnRequestAVIFileNameEventHandler m_OnRequestAVIFileNameDelegate;
+		public _IVitaminCtrlEvents_OnRequestAVIFileNameEventHandler m_OnRequestAVIFileNameDelegate;
 
-		private OnNewPacketEventHandler m_OnNewPacketDelegate;
+		public _IVitaminCtrlEvents_OnNewPacketEventHandler m_OnNewPacketDelegate;
 
-		private OnNewVideoEventHandler m_OnNewVideoDelegate;
+		public _IVitaminCtrlEvents_OnNewVideoEventHandler m_OnNewVideoDelegate;
 
-		private OnMDAlertEventHandler m_OnMDAlertDelegate;
+		public _IVitaminCtrlEvents_OnMDAlertEventHandler m_OnMDAlertDelegate;
 
-		private OnRecordStatusEventHandler m_OnRecordStatusDelegate;
+		public _IVitaminCtrlEvents_OnRecordStatusEventHandler m_OnRecordStatusDelegate;
 
-		private OnConnectionOKEventHandler m_OnConnectionOKDelegate;
+		public _IVitaminCtrlEvents_OnConnectionOKEventHandler m_OnConnectionOKDelegate;
 
-		private OnNewAudioPieceEventHandler m_OnNewAudioPieceDelegate;
+		public _IVitaminCtrlEvents_OnNewAudioPieceEventHandler m_OnNewAudioPieceDelegate;
 
-		private OnConnectionBrokenEventHandler m_OnConnectionBrokenDelegate;
+		public _IVitaminCtrlEvents_OnConnectionBrokenEventHandler m_OnConnectionBrokenDelegate;
 
-		private OnClickEventHandler m_OnClickDelegate;
+		public _IVitaminCtrlEvents_OnClickEventHandler m_OnClickDelegate;
         
 		/// <summary>
 		/// Every handler starts null, so an event raised before any subscription is dropped without

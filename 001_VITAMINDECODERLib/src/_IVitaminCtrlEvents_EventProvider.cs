@@ -706,8 +706,8 @@ namespace VITAMINDECODERLib {
         }
 
         /// <summary>
-        /// Runs the Finalize method found by reflection on this instance, then suppresses
-        /// finalization. It does not unadvise any sinks still in the list.
+        /// Runs the Finalize method found by reflection on this instance, which unadvises every
+        /// sink still in the list, then suppresses finalization.
         /// </summary>
         public void  Dispose(){ 
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);

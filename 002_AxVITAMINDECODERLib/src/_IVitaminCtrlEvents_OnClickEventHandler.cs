@@ -1,0 +1,4 @@
+namespace AxVITAMINDECODERLib
+{
+    public delegate void _IVitaminCtrlEvents_OnClickEventHandler(object sender, _IVitaminCtrlEvents_OnClickEvent e);
+}

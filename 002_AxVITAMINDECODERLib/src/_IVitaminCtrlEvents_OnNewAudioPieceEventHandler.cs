@@ -1,0 +1,4 @@
+namespace AxVITAMINDECODERLib
+{
+    public delegate void _IVitaminCtrlEvents_OnNewAudioPieceEventHandler(object sender, _IVitaminCtrlEvents_OnNewAudioPieceEvent e);
+}

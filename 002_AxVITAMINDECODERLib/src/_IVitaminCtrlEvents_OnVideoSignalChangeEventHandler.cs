@@ -1,0 +1,4 @@
+namespace AxVITAMINDECODERLib
+{
+    public delegate void _IVitaminCtrlEvents_OnVideoSignalChangeEventHandler(object sender, _IVitaminCtrlEvents_OnVideoSignalChangeEvent e);
+}

@@ -39,10 +39,12 @@ namespace Tests
             _IVitaminCtrlEvents_OnClickEventHandler handler = (x, y) => clicks.Add(x + "," + y);
             _IVitaminCtrlEvents_OnClickEventHandler other = (x, y) => clicks.Add("other");
 
+            Call(provider, "remove_OnClick", handler);
             Call(provider, "add_OnClick", handler);
             control.Raise(sink => sink.OnClick(1, 2));
             Call(provider, "remove_OnClick", other);
             control.Raise(sink => sink.OnClick(3, 4));
+            Call(provider, "remove_OnClick", handler);
             Call(provider, "remove_OnClick", handler);
             control.Raise(sink => sink.OnClick(5, 6));
             Call(provider, "add_OnClick", handler);

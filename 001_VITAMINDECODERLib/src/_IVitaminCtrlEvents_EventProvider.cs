@@ -63,8 +63,9 @@ namespace VITAMINDECODERLib {
             lock(this) {
                 int index = 0;
                 // Count is read before any removal. A value of 1 therefore means this call empties
-                // the list.
-                int count = m_aEventSinkHelpers.Count;
+                // the list. A null list (nothing added yet, or the last handler already removed)
+                // counts as empty, so the call changes nothing.
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -119,7 +120,7 @@ namespace VITAMINDECODERLib {
                     _IVitaminCtrlEvents_OnHttpRequestFailedEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -163,7 +164,7 @@ namespace VITAMINDECODERLib {
                     _IVitaminCtrlEvents_OnReachMaxReconnectionEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -207,7 +208,7 @@ namespace VITAMINDECODERLib {
                     _IVitaminCtrlEvents_OnVideoSignalChangeEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -251,7 +252,7 @@ namespace VITAMINDECODERLib {
                     _IVitaminCtrlEvents_OnServerModelTypeEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -293,7 +294,7 @@ namespace VITAMINDECODERLib {
         public void remove_OnAVIStatus(_IVitaminCtrlEvents_OnAVIStatusEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -337,7 +338,7 @@ namespace VITAMINDECODERLib {
                     _IVitaminCtrlEvents_OnRequestAVIFileNameEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -381,7 +382,7 @@ namespace VITAMINDECODERLib {
         public void remove_OnNewPacket(_IVitaminCtrlEvents_OnNewPacketEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -423,7 +424,7 @@ namespace VITAMINDECODERLib {
         public void remove_OnNewVideo(_IVitaminCtrlEvents_OnNewVideoEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -465,7 +466,7 @@ namespace VITAMINDECODERLib {
         public void remove_OnMDAlert(_IVitaminCtrlEvents_OnMDAlertEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -507,7 +508,7 @@ namespace VITAMINDECODERLib {
         public void remove_OnRecordStatus(_IVitaminCtrlEvents_OnRecordStatusEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -549,7 +550,7 @@ namespace VITAMINDECODERLib {
         public void remove_OnConnectionOK(_IVitaminCtrlEvents_OnConnectionOKEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -591,7 +592,7 @@ namespace VITAMINDECODERLib {
         public void remove_OnNewAudioPiece(_IVitaminCtrlEvents_OnNewAudioPieceEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -635,7 +636,7 @@ namespace VITAMINDECODERLib {
                     _IVitaminCtrlEvents_OnConnectionBrokenEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -677,7 +678,7 @@ namespace VITAMINDECODERLib {
         public void remove_OnClick(_IVitaminCtrlEvents_OnClickEventHandler handler) {
             lock(this) {
                 int index = 0;
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 while (index < count) {
                     _IVitaminCtrlEvents_SinkHelper esh = 
                         (_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);

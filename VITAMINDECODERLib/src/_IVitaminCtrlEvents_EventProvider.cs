@@ -20,7 +20,7 @@ namespace VITAMINDECODERLib {
             // A failing HRESULT here surfaces as an exception before m_ConnectionPoint is
             // assigned. The field then stays null, so the next add calls Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // A new list each time, since the last remove discards the previous one along with the
             // connection point.
             m_aEventSinkHelpers = new ArrayList();
